@@ -1,0 +1,34 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace MsmsImportExport
+{
+    public class UseFindMgfFileDialog : IAskForMgfFile
+    {
+        private readonly IInvokeOnParentThread invoker;
+
+        public UseFindMgfFileDialog(IInvokeOnParentThread invoker)
+        {
+            this.invoker = invoker;
+        }
+
+        /// <summary>
+        /// The dialog must run on the UI thread, so the call is marshalled there when needed.
+        /// </summary>
+        public Stream Open(string spectrumFile)
+        {
+            return invoker.InvokeIfRequired(() => this.DoOpen(spectrumFile));
+        }
+
+        private Stream DoOpen(string spectrumFile)
+        {
+            var form = new FindMgfFile
+                           {
+                               TargetFileName = spectrumFile
+                           };
+
+            // Returns null when the user cancels instead of choosing a file.
+            return form.ShowDialog() == DialogResult.OK ? form.OpenFile() : null;
+        }
+    }
+}
