@@ -34,7 +34,7 @@ namespace MsmsImportExport
                 new SequenceMatch(Enumerable.Empty<IFragmentIon>())) { }
 
         public UntitledPeptideSearchHitWithExactRunName(ProteinInformation protein, PeptideInformation peptide, double score, string exactRunName, string featureId, TimeSpan retentionTime, IMassCharge massCharge, ISequenceMatch sequenceMatch, double massErrorDaltons = 0.0, double massErrorPpm = 0.0)
-            : base(protein, peptide, score, retentionTime, massCharge, sequenceMatch)
+            : base(protein, peptide, score, exactRunName, featureId, retentionTime, massCharge, sequenceMatch, massErrorDaltons, massErrorPpm)
         {
             ExactRunName = exactRunName;
             FeatureID = featureId;
@@ -53,7 +53,7 @@ namespace MsmsImportExport
 
         public override IDictionary<string, object> ToExportFormat()
         {
-            return PeptideSearchHitFromImport.UntitledHitWithExactRunName(this);
+            return PeptideSearchHitFromImport.UntitledHit(this);
         }
 
         /// <summary>

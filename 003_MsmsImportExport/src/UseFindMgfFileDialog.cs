@@ -22,7 +22,7 @@ namespace MsmsImportExport
 
         private Stream DoOpen(string spectrumFile)
         {
-            var form = new FindMgfFile
+            var form = new FindMgfFileForm
                            {
                                TargetFileName = spectrumFile
                            };

@@ -44,7 +44,7 @@ namespace SequestDtaPepXmlFileMsmsImportExport {
 				using(FileStream pepXmlStream = new FileInfo(fileName).Open(FileMode.Open, FileAccess.Read, FileShare.Read)) {
 					using(TextReader reader = new StreamReader(pepXmlStream)) {
 						//read the pepXml file for hits that have an xcorr or ionscore attribute
-						PepXmlReader hitReader = new PepXmlReader(reader, new string[] { "xcorr", "ionscore" });
+						PepXmlReader hitReader = new PepXmlReader(reader, new StandardPepXmlInterpreter(new string[] { "xcorr", "ionscore" }));
 						// ToList forces each file to be read fully here, while its reader is still
 						// open; a lazy sequence would be enumerated after the using blocks had
 						// closed the stream.
