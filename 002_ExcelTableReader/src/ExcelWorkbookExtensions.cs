@@ -78,7 +78,7 @@ namespace ExcelTableReader
 
         private static string ToColumnLetter(int column)
         {
-            if (column > 26)
+            if (column >= 26)
             {
                 throw new ArgumentException(Properties.Resources.ColumnMustNotBeMoreThan26, nameof(column));
             }
