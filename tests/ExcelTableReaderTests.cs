@@ -8,7 +8,7 @@ namespace Tests
 {
     public class ExcelTableReaderTests
     {
-        private static readonly string Workbook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "table.xlsx");
+        private static readonly string Workbook = TestData.Path("table.xlsx");
 
         [Fact]
         public void ReadsTheTableUpToTheFirstEmptyRow()
