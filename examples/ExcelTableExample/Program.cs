@@ -31,13 +31,12 @@ namespace ExcelTableExample
                 {
                     headings.Add(heading);
                 }
-                var columns = rows[0].ReadColumnHeaders();
                 foreach (var row in rows.Skip(1))
                 {
                     Console.WriteLine("row {0}", row.RowIndex);
-                    foreach (var name in headings)
+                    for (var index = 0; index < headings.Count; index++)
                     {
-                        Console.WriteLine("  {0}={1}", name, row.ReadString(columns.Column(name), string.Empty));
+                        Console.WriteLine("  {0}={1}", headings[index], row.ReadString(new ExcelTableColumn(index), string.Empty));
                     }
                 }
             }
