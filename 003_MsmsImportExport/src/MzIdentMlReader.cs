@@ -194,7 +194,7 @@ namespace MsmsImportExport
       private static readonly XName peptideEvidenceNode = aw + "PeptideEvidence";
 
       private static readonly XName dbSequenceNode = aw + "DBSequence";
-      private static readonly XName seqNode = aw + "seq";
+      private static readonly XName seqNode = aw + "Seq";
 
       //for mods
       private static readonly XName analysisProtocolCollectionNode = aw + "AnalysisProtocolCollection";
@@ -202,7 +202,6 @@ namespace MsmsImportExport
       private static readonly XName spectrumIdentificationProtocolNode = aw + "SpectrumIdentificationProtocol";
       private static readonly XName modificationParamsNode = aw + "ModificationParams";
       private static readonly XName searchModificationNode = aw + "SearchModification";
-      private static readonly XName modParamNode = aw + "ModParam";
 
       //DIA Umpire file-derived things
       private const string injectionNameMatch = "injectionName";
@@ -269,7 +268,7 @@ namespace MsmsImportExport
          {
             string accession = protein.RequiredAttribute("accession").Value;
             string id = protein.RequiredAttribute("id").Value;
-            // A mass of -1 marks it as unknown: either there is no seq element, or the sequence
+            // A mass of -1 marks it as unknown: either there is no Seq element, or the sequence
             // was rejected with ArgumentException.
             double mass = -1;
             try
@@ -324,12 +323,11 @@ namespace MsmsImportExport
          {
             foreach (XElement modification in modificationContainer.Elements(searchModificationNode))
             {
-               XElement modificationParam = modification.RequiredElement(modParamNode);
                if (modification.OptionalAttributeText("fixedMod") != "true")
                {
-                  string massDelta = modificationParam.RequiredAttribute("massDelta").Value;
-                  string residues = modificationParam.RequiredAttribute("residues").Value;
-                  string cvNaming = FindParamValueText(modificationParam, "unknown modification");
+                  string massDelta = modification.RequiredAttribute("massDelta").Value;
+                  string residues = modification.RequiredAttribute("residues").Value;
+                  string cvNaming = FindParamValueText(modification, "unknown modification");
                   retval.AddModification(massDelta, residues, cvNaming);
                }
             }
