@@ -79,6 +79,13 @@ namespace Tests
             Assert.Equal(TimeSpan.FromSeconds(90), untitled.Get<TimeSpan>("retentionTime"));
             Assert.Equal(501.74, untitled.Get<double>("mz"));
             Assert.Equal(2, untitled.Get<int>("z"));
+
+            var msmsWithBlankTitle = new MgfFileCache(new AskForMgfFile(name => Text(
+                "BEGIN IONS\nTITLE=run1.100.100.2\nPEPMASS=501.74\nRTINSECONDS=60\nEND IONS\nBEGIN IONS\nTITLE=\nEND IONS\n")));
+            Assert.Equal(100, ((MsmsDerivedMgfFile)msmsWithBlankTitle.GetFile("msms.mgf")).Entries.Single().ScanNumber);
+            var mseWithBlankTitle = new MgfFileCache(new AskForMgfFile(name => Text(
+                "BEGIN IONS\nTITLE=run2 (scan=3 feature=F12 rt=1.0)\nPEPMASS=501.74\nCHARGE=2+\nRTINSECONDS=90\nEND IONS\nBEGIN IONS\nTITLE=\nEND IONS\n")));
+            Assert.Equal("F12", ((MseDerivedMgfFile)mseWithBlankTitle.GetFile("mse.mgf")).Entries.Single().FeatureId);
         }
 
         [Fact]

@@ -29,12 +29,14 @@ namespace MsmsImportExport
 
         private static Stream DoOpen(string targetFileName)
         {
-            var form = new FindMgfFileForm
+            using (var form = new FindMgfFileForm
                        {
                            TargetFileName = targetFileName
-                       };
-            // Null unless the dialog ends with OK; otherwise the caller owns the stream.
-            return form.ShowDialog() == DialogResult.OK ? form.OpenFile() : null;
+                       })
+            {
+                // Null unless the dialog ends with OK; otherwise the caller owns the stream.
+                return form.ShowDialog() == DialogResult.OK ? form.OpenFile() : null;
+            }
         }
     }
 }

@@ -57,8 +57,14 @@ namespace MsmsImportExport
 
         static string StripExtraPropertiesFromTitle(string title, out string extraPropertiesText)
         {
-            // Assumes the title ends with " (...)"; the closing ')' is dropped by the -1 below.
             var extraPropertiesStart = title.LastIndexOf(" (", System.StringComparison.InvariantCulture);
+            if (extraPropertiesStart == -1 || !title.EndsWith(")", System.StringComparison.Ordinal))
+            {
+                // A blank title or one without " (...)" has no extra text, so the reader stops there.
+                extraPropertiesText = string.Empty;
+                return title;
+            }
+            // Here the title ends with " (...)"; the closing ')' is dropped by the -1 below.
             var textStart = extraPropertiesStart + " (".Length;
             // For example, "run (a feature=7 b)" gives the extra text "a feature=7 b" and returns
             // "run".

@@ -48,8 +48,9 @@ namespace MsmsImportExport
          */
         static string StripExtraPropertiesFromTitle(string titleLine)
         {
-            // A title without a trailing ')' has no extra properties and is returned unchanged.
-            if (titleLine[titleLine.Length - 1] != ')') return titleLine;
+            // A blank title, or one without a trailing ')', has no extra properties and is returned
+            // unchanged.
+            if (titleLine.Length == 0 || titleLine[titleLine.Length - 1] != ')') return titleLine;
 
             var extraPropertiesStart = titleLine.LastIndexOf(" (", System.StringComparison.InvariantCulture);
             if (extraPropertiesStart == -1)

@@ -22,13 +22,14 @@ namespace MsmsImportExport
 
         private Stream DoOpen(string spectrumFile)
         {
-            var form = new FindMgfFileForm
+            using (var form = new FindMgfFileForm
                            {
                                TargetFileName = spectrumFile
-                           };
-
-            // Returns null when the user cancels instead of choosing a file.
-            return form.ShowDialog() == DialogResult.OK ? form.OpenFile() : null;
+                           })
+            {
+                // Returns null when the user cancels instead of choosing a file.
+                return form.ShowDialog() == DialogResult.OK ? form.OpenFile() : null;
+            }
         }
     }
 }
