@@ -64,11 +64,14 @@ namespace Tests
         }
 
         [Fact]
-        public void AFileThatCannotBeOpenedIsReportedAndExcelIsQuit()
+        public void AFileOrWorksheetThatCannotBeOpenedIsReportedAndExcelIsQuit()
         {
             var openBefore = ExcelReader.OpenExcelApplicationsCount;
             var error = Assert.Throws<InvalidOperationException>(() => new ExcelReader(Path.Combine(Path.GetTempPath(), "missing.xlsx"), 1, 2, row => row.IsEmpty()));
             Assert.StartsWith("Could not open missing.xlsx.", error.Message);
+            Assert.Equal(openBefore, ExcelReader.OpenExcelApplicationsCount);
+
+            Assert.ThrowsAny<Exception>(() => new ExcelReader(Workbook, 3, 2, row => row.IsEmpty()));
             Assert.Equal(openBefore, ExcelReader.OpenExcelApplicationsCount);
         }
 

@@ -62,9 +62,19 @@ namespace ExcelTableReader
             }
 
             var allSheets = this.workbook.Worksheets;
-            // The worksheet index is passed straight to the Worksheets collection, which counts
-            // from 1.
-            this.worksheet = (Excel.Worksheet)allSheets[worksheetIndex];
+            try
+            {
+                // The worksheet index is passed straight to the Worksheets collection, which counts
+                // from 1.
+                this.worksheet = (Excel.Worksheet)allSheets[worksheetIndex];
+            }
+            catch
+            {
+                // Closes the workbook and quits the application, because the caller never gets an
+                // instance to dispose.
+                this.Dispose();
+                throw;
+            }
         }
 
         public static int OpenExcelApplicationsCount => openExcelApplicationsCount;
