@@ -35,10 +35,10 @@ namespace ExcelTableReader
             return new ExcelTableRow(allValues.ToArray(), index);
         }
 
-        private static IEnumerable<object> ReadCells(this Excel.Worksheet worksheet, int rowIndex, int firstColumn, int coloumnCount)
+        private static IEnumerable<object> ReadCells(this Excel.Worksheet worksheet, int rowIndex, int firstColumn, int columnCount)
         {
             var firstCellInRow = CellNumber(firstColumn, rowIndex);
-            var lastCellInRow = CellNumber(firstColumn + coloumnCount - 1, rowIndex);
+            var lastCellInRow = CellNumber(firstColumn + columnCount - 1, rowIndex);
             var range = worksheet.Range[firstCellInRow, lastCellInRow];
             // A multi-cell range returns a 1-based two-dimensional array, hence GetValue(1, i +
             // 1). A single cell returns a scalar, so this cast needs minColumnCount of at least 2.

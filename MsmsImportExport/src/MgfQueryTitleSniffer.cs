@@ -16,13 +16,13 @@ namespace MsmsImportExport
         public static MgfQueryTitleVariant DeduceQueryTitleVariant(StreamReader reader)
         {
             string line;
-            bool stopAt = false;
+            bool titleFound = false;
             while ((line = reader.ReadLine()) != null)
             {
                 string title;
                 if (line.AfterStart("TITLE=", out title))
                 {
-                    stopAt = true;
+                    titleFound = true;
                     // Blank titles are skipped, and they also guard the last-character indexing in
                     // the parsers.
                     if (String.IsNullOrWhiteSpace(title)) continue;
@@ -42,7 +42,7 @@ namespace MsmsImportExport
                     throw SkipFileException.CreateUnrecognisedQueryTitleFormatException();
                 }
             }
-            if (!stopAt) { return MgfQueryTitleVariant.OriginalSequestFormat; }
+            if (!titleFound) { return MgfQueryTitleVariant.OriginalSequestFormat; }
             // TITLE lines were present but all blank, so no format can be chosen.
             throw SkipFileException.CreateUnrecognisedQueryTitleFormatException();
         }

@@ -63,12 +63,12 @@ namespace MsmsImportExport
 
         private void UpdateProgress(double currentProgress, int filesRead)
         {
-            var p = Math.Round(Progress*100);
+            var previousPercentage = Math.Round(Progress*100);
             // Each file is an equal share: with 4 files, file index 1 at 0.5 gives (1+0.5)/4 =
             // 0.375.
             Progress = (filesRead + currentProgress)/fileNames.Count;
             // Raise the event only when the whole-number percentage increases.
-            if(Math.Round(Progress*100) > p && ProgressUpdated != null)
+            if(Math.Round(Progress*100) > previousPercentage && ProgressUpdated != null)
             {
                 ProgressUpdated(this, new ProgressCompleteEventArgs(Progress));
             }

@@ -176,32 +176,32 @@ namespace MsmsImportExport
          return retval;
       }
 
-      private static readonly XNamespace aw = "http://psidev.info/psi/pi/mzIdentML/1.1";
-      private static readonly XName rootNode = aw + "MzIdentML";
-      private static readonly XName dataCollectionNode = aw + "DataCollection";
-      private static readonly XName analysisDataNode = aw + "AnalysisData";
-      private static readonly XName spectrumIdentificationListNode = aw + "SpectrumIdentificationList";
-      private static readonly XName spectrumIdentificationResultNode = aw + "SpectrumIdentificationResult";
-      private static readonly XName spectrumIdentificationItemNode = aw + "SpectrumIdentificationItem";
-      private static readonly XName cvParamNode = aw + "cvParam";
-      private static readonly XName sequenceCollectionNode = aw + "SequenceCollection";
-      private static readonly XName peptideNode = aw + "Peptide";
+      private static readonly XNamespace mzIdentMl = "http://psidev.info/psi/pi/mzIdentML/1.1";
+      private static readonly XName rootNode = mzIdentMl + "MzIdentML";
+      private static readonly XName dataCollectionNode = mzIdentMl + "DataCollection";
+      private static readonly XName analysisDataNode = mzIdentMl + "AnalysisData";
+      private static readonly XName spectrumIdentificationListNode = mzIdentMl + "SpectrumIdentificationList";
+      private static readonly XName spectrumIdentificationResultNode = mzIdentMl + "SpectrumIdentificationResult";
+      private static readonly XName spectrumIdentificationItemNode = mzIdentMl + "SpectrumIdentificationItem";
+      private static readonly XName cvParamNode = mzIdentMl + "cvParam";
+      private static readonly XName sequenceCollectionNode = mzIdentMl + "SequenceCollection";
+      private static readonly XName peptideNode = mzIdentMl + "Peptide";
 
-      private static readonly XName peptideSequenceNode = aw + "PeptideSequence";
-      private static readonly XName modificationNode = aw + "Modification";
+      private static readonly XName peptideSequenceNode = mzIdentMl + "PeptideSequence";
+      private static readonly XName modificationNode = mzIdentMl + "Modification";
 
-      private static readonly XName peptideEvidenceRefNode = aw + "PeptideEvidenceRef";
-      private static readonly XName peptideEvidenceNode = aw + "PeptideEvidence";
+      private static readonly XName peptideEvidenceRefNode = mzIdentMl + "PeptideEvidenceRef";
+      private static readonly XName peptideEvidenceNode = mzIdentMl + "PeptideEvidence";
 
-      private static readonly XName dbSequenceNode = aw + "DBSequence";
-      private static readonly XName seqNode = aw + "Seq";
+      private static readonly XName dbSequenceNode = mzIdentMl + "DBSequence";
+      private static readonly XName seqNode = mzIdentMl + "Seq";
 
       //for mods
-      private static readonly XName analysisProtocolCollectionNode = aw + "AnalysisProtocolCollection";
+      private static readonly XName analysisProtocolCollectionNode = mzIdentMl + "AnalysisProtocolCollection";
 
-      private static readonly XName spectrumIdentificationProtocolNode = aw + "SpectrumIdentificationProtocol";
-      private static readonly XName modificationParamsNode = aw + "ModificationParams";
-      private static readonly XName searchModificationNode = aw + "SearchModification";
+      private static readonly XName spectrumIdentificationProtocolNode = mzIdentMl + "SpectrumIdentificationProtocol";
+      private static readonly XName modificationParamsNode = mzIdentMl + "ModificationParams";
+      private static readonly XName searchModificationNode = mzIdentMl + "SearchModification";
 
       //DIA Umpire file-derived things
       private const string injectionNameMatch = "injectionName";
@@ -273,10 +273,10 @@ namespace MsmsImportExport
             double mass = -1;
             try
             {
-               XElement getSequenceForMass = protein.Element(seqNode);
-               if (getSequenceForMass != null)
+               XElement sequenceElement = protein.Element(seqNode);
+               if (sequenceElement != null)
                {
-                  mass = AminoAcidMass.MonoisotopicProteinMass(getSequenceForMass.Value);
+                  mass = AminoAcidMass.MonoisotopicProteinMass(sequenceElement.Value);
                }
             }
             catch (ArgumentException)
@@ -293,8 +293,8 @@ namespace MsmsImportExport
 
       private static string FindParamValueText(XContainer parent, string paramNameOrAccession)
       {
-         XElement modification = FindParam(parent, paramNameOrAccession);
-         return modification == null ? string.Empty : modification.RequiredAttribute("value").Value;
+         XElement param = FindParam(parent, paramNameOrAccession);
+         return param == null ? string.Empty : param.RequiredAttribute("value").Value;
       }
 
       private double FindFirstParamValueAsNumber(XContainer parent, IEnumerable<string> paramNames, double defaultValue)

@@ -100,21 +100,21 @@ namespace MsmsImportExport
                 var rawModifications = new List<RawPepXmlAminoAcidModification>();
                 foreach (var modificationInfoElement in searchHitElement.Elements(PepXmlFormat.ModificationInfoElement))
                 {
-                    double tMass;
-                    if (TryGetModifiedNTerminusMass(modificationInfoElement, out tMass))
+                    double modifiedNTerminusMass;
+                    if (TryGetModifiedNTerminusMass(modificationInfoElement, out modifiedNTerminusMass))
                     {
                         // The N terminus is placed before the first residue, at position -1.
                         const int N_TERMINUS_POSITION = -1;
-                        modifications.Add(ModificationTable.CreateModificationWithMass(tMass, N_TERMINUS_POSITION, sequence));
+                        modifications.Add(ModificationTable.CreateModificationWithMass(modifiedNTerminusMass, N_TERMINUS_POSITION, sequence));
                     }
 
-                    double tModifiedCTerminusMass;
-                    if (TryGetModifiedCTerminusMass(modificationInfoElement, out tModifiedCTerminusMass))
+                    double modifiedCTerminusMass;
+                    if (TryGetModifiedCTerminusMass(modificationInfoElement, out modifiedCTerminusMass))
                     {
                         // The C terminus is placed just past the last residue; for a sequence of
                         // length 7 that is position 7.
                         var cTerminusPosition = sequence.Length;
-                        modifications.Add(ModificationTable.CreateModificationWithMass(tModifiedCTerminusMass, cTerminusPosition, sequence));
+                        modifications.Add(ModificationTable.CreateModificationWithMass(modifiedCTerminusMass, cTerminusPosition, sequence));
                     }
 
                     foreach (var modificationElement in modificationInfoElement.Elements(PepXmlFormat.ModificationElement))

@@ -40,7 +40,7 @@ namespace MsmsImportExport
             this.variableModifications = new List<IPeptideModification>(variableModifications);
             // List.Sort is unstable, so modifications at the same position may end in any relative
             // order.
-            this.variableModifications.Sort(SortByAsscendingPosition);
+            this.variableModifications.Sort(SortByAscendingPosition);
 
             this.molecularMass = molecularMass;
         }
@@ -51,7 +51,7 @@ namespace MsmsImportExport
             return new PeptideSequence(sequence, variableModifications, calculatedMolecularMass);
         }
 
-        private static int SortByAsscendingPosition(IPeptideModification mod1, IPeptideModification mod2) {
+        private static int SortByAscendingPosition(IPeptideModification mod1, IPeptideModification mod2) {
             return mod1.Position.CompareTo(mod2.Position);
         }
 

@@ -58,10 +58,10 @@ namespace MsmsImportExport
             : base(protein, peptide, score, sequenceMatch)
         {
             // Every constructor chains here, so QueryTitle always holds the stripped form.
-            QueryTitle = StripSuperfluosInfo(queryTitle);
+            QueryTitle = StripSuperfluousInfo(queryTitle);
         }
 
-        private static string StripSuperfluosInfo(string queryTitle)
+        private static string StripSuperfluousInfo(string queryTitle)
         {
             return superfluousInfoRegex.Replace(queryTitle, match => match.Groups[1].Value);
         }

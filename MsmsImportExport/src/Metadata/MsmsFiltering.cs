@@ -29,10 +29,10 @@ namespace MsmsImportExport.Metadata
         {
             // Parameter names may carry leading underscores, so they are stripped before the
             // case-insensitive comparison; an element without a name attribute is not ours.
-            var resultName = reader.GetAttribute("name")?.TrimStart('_');
-            if (resultName == null) return false;
+            var parameterName = reader.GetAttribute("name")?.TrimStart('_');
+            if (parameterName == null) return false;
 
-            if (String.Equals(MetadataImportNode.MsmsFiltering.MaxFragmentCount, resultName, StringComparison.InvariantCultureIgnoreCase))
+            if (String.Equals(MetadataImportNode.MsmsFiltering.MaxFragmentCount, parameterName, StringComparison.InvariantCultureIgnoreCase))
             {
                 // Reads the element content and advances the reader past it, so callers must not
                 // read this element again.
@@ -40,7 +40,7 @@ namespace MsmsImportExport.Metadata
                 return true;
             }
 
-            if (String.Equals(MetadataImportNode.MsmsFiltering.Deisotoped, resultName, StringComparison.InvariantCultureIgnoreCase))
+            if (String.Equals(MetadataImportNode.MsmsFiltering.Deisotoped, parameterName, StringComparison.InvariantCultureIgnoreCase))
             {
                 // The presence of the parameter alone marks the data as deisotoped; its content is
                 // not read, and the flag is never reset to false here.
