@@ -83,7 +83,7 @@ namespace ExcelTableReader
                 throw new ArgumentException(Properties.Resources.ColumnMustNotBeMoreThan26, nameof(column));
             }
 
-            return char.ConvertFromUtf32(65 + column);
+            return char.ConvertFromUtf32('A' + column);
         }
     }
 }

@@ -70,8 +70,7 @@ namespace MsmsImportExport
             // "run".
             var numberOfCharacters = title.Length - textStart - 1;
             extraPropertiesText = title.Substring(textStart, numberOfCharacters);
-            var title2 = title.Substring(0, extraPropertiesStart);
-            return title2;
+            return title.Substring(0, extraPropertiesStart);
         }
     }
 }

@@ -48,13 +48,11 @@ namespace MsmsImportExport
                 {                
                     using(var file = createReader(fileInfo))
                     {
-                        var currentReader = file;
-                        file.ProgressUpdated += (s, e) => UpdateProgress(currentReader.Progress, currentFilesRead);
+                        file.ProgressUpdated += (s, e) => UpdateProgress(file.Progress, currentFilesRead);
                         // ToList reads the whole file before AddRange, so a SkipFileException adds
                         // no partial hits from that file.
-                        var ms = file.Read(cancellationToken)
-                          .Select(h => h.ToExportFormat()).ToList();
-                        hits.AddRange(ms);
+                        hits.AddRange(file.Read(cancellationToken)
+                          .Select(h => h.ToExportFormat()).ToList());
                     }
                 }
                 catch(SkipFileException){}

@@ -270,7 +270,7 @@ namespace MsmsImportExport
             string id = protein.RequiredAttribute("id").Value;
             // A mass of -1 marks it as unknown: either there is no Seq element, or the sequence
             // was rejected with ArgumentException.
-            double mass = -1;
+            double mass = ProteinInformation.UnknownMass;
             try
             {
                XElement sequenceElement = protein.Element(seqNode);

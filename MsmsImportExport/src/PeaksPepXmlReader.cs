@@ -16,8 +16,7 @@ namespace MsmsImportExport
 
       public System.Collections.Generic.IEnumerable<PeptideSearchHit> ReadHits(TextReader reader)
       {
-         var readPep = new PepXmlReader(reader, new PeaksPepXmlInterpreter(), searchHitCreator);
-         return readPep.ReadHits();
+         return new PepXmlReader(reader, new PeaksPepXmlInterpreter(), searchHitCreator).ReadHits();
       }
    }
 }

@@ -10,7 +10,7 @@ namespace MsmsImportExport
     public static class PepXmlFormat
     {
         // Element names
-        private static readonly XNamespace defaultNamespace = (XNamespace)"http://regis-web.systemsbiology.net/pepXML";
+        private static readonly XNamespace defaultNamespace = "http://regis-web.systemsbiology.net/pepXML";
 
         /// <summary>
         /// Element names are in the pepXML namespace; files without it will not match these names.

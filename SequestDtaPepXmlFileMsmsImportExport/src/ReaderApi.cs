@@ -51,7 +51,7 @@ namespace SequestDtaPepXmlFileMsmsImportExport {
 						hits.AddRange(
 							hitReader
 								.ReadHits()
-								.Select(h => (IDictionary<string, object>)h.ToExportFormat())
+								.Select(h => h.ToExportFormat())
 								.ToList()
 						);
 					}
